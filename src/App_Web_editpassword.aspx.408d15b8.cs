@@ -2,7 +2,6 @@ namespace ASP {
     using System.ComponentModel.DataAnnotations;
     using System.Data.Objects.DataClasses;
     using System.Web;
-    using System.Web.Extensions;
     using System.Web.Profile;
     using System.Web.Security;
     using System.Web.UI;
@@ -832,5 +831,268 @@ namespace ASP {
             // The caller receives the fully populated form and adds it to the page.
             return @__ctrl;
         }
+        
+        /// <summary>
+        /// Builds the page's control tree when the framework initialises the page: the document's
+        /// opening markup, the form and the closing markup.
+        /// </summary>
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.__BuildControlTree(this);
+        }
+        
+        private void __BuildControlTree(passwords_shared_editpassword_aspx @__ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("<!DOCTYPE html>\r\n<html>\r\n<head><title>Edit password</title></head>\r\n<body>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlform1());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</body>\r\n</html>\r\n"));
+        }
+        
+        // Visual Studio's Page Inspector, which would receive this trace data, is not part of this program.
+        private void __PageInspector_SetTraceData(object[] parameters) { }
+        
+        private System.Web.UI.LiteralControl __BuildControl__control9() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private Telerik.Web.UI.RadScriptManager __BuildControlRadScriptManager1() { return new Telerik.Web.UI.RadScriptManager { ID = "RadScriptManager1" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control10() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private Telerik.Web.UI.RadAjaxManager __BuildControlRadAjaxManager1() { return new Telerik.Web.UI.RadAjaxManager { ID = "RadAjaxManager1" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control169() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private Telerik.Web.UI.RadAjaxPanel __BuildControlMainPanel() {
+            Telerik.Web.UI.RadAjaxPanel @__ctrl = new Telerik.Web.UI.RadAjaxPanel { ID = "MainPanel" };
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            foreach (string id in "Title UserName Description AccountType Notes URL Password ConfirmPassword ExpiryDate GenericField1 GenericField2 GenericField3 GenericField4 GenericField5 GenericField6 GenericField7 GenericField8 GenericField9 GenericField10".Split(' ')) {
+                @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n<br />" + id + ": "));
+                @__parser.AddParsedSubObject(new System.Web.UI.WebControls.TextBox { ID = id, TextMode = id == "Notes" ? System.Web.UI.WebControls.TextBoxMode.MultiLine : id.EndsWith("Password") ? System.Web.UI.WebControls.TextBoxMode.Password : System.Web.UI.WebControls.TextBoxMode.SingleLine });
+            }
+            return @__ctrl;
+        }
+        private System.Web.UI.LiteralControl __BuildControl__control824() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlResetNotification() { return new System.Web.UI.HtmlControls.HtmlGenericControl("div") { ID = "ResetNotification" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control827() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlViewPermissionsDiv() { return new System.Web.UI.HtmlControls.HtmlGenericControl("div") { ID = "ViewPermissionsDiv" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control830() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.Image __BuildControlSaveProgressImage() { return new System.Web.UI.WebControls.Image { ID = "SaveProgressImage" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control831() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.LinkButton __BuildControlSaveButton() { return new System.Web.UI.WebControls.LinkButton { ID = "SaveButton", Text = "Save" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control833() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.LinkButton __BuildControlCancelButton() { return new System.Web.UI.WebControls.LinkButton { ID = "CancelButton", Text = "Cancel", CausesValidation = false }; }
+        private System.Web.UI.LiteralControl __BuildControl__control835() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.CheckBox __BuildControlPG_IncludeAlphaSpecial() { return new System.Web.UI.WebControls.CheckBox { ID = "PG_IncludeAlphaSpecial", Text = "Letters, numbers and special characters" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control836() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.CheckBox __BuildControlPG_IncludeWordPhrases() { return new System.Web.UI.WebControls.CheckBox { ID = "PG_IncludeWordPhrases", Text = "Word phrases" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control837() { return new System.Web.UI.LiteralControl("\r\nMinimum length: "); }
+        private System.Web.UI.WebControls.TextBox __BuildControlMinLength() { return new System.Web.UI.WebControls.TextBox { ID = "MinLength" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control838() { return new System.Web.UI.LiteralControl("\r\nMaximum length: "); }
+        private System.Web.UI.WebControls.TextBox __BuildControlMaxLength() { return new System.Web.UI.WebControls.TextBox { ID = "MaxLength" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control839() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.CheckBox __BuildControlLowerCaseChars() { return new System.Web.UI.WebControls.CheckBox { ID = "LowerCaseChars", Text = "Lower case letters" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control840() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.CheckBox __BuildControlUpperCaseChars() { return new System.Web.UI.WebControls.CheckBox { ID = "UpperCaseChars", Text = "Upper case letters" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control841() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.CheckBox __BuildControlNumberChars() { return new System.Web.UI.WebControls.CheckBox { ID = "NumberChars", Text = "Numbers" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control842() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.CheckBox __BuildControlIncludeHigherAlphaRatio() { return new System.Web.UI.WebControls.CheckBox { ID = "IncludeHigherAlphaRatio", Text = "More letters than other characters" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control843() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.CheckBox __BuildControlIncludeAmbiguousChars() { return new System.Web.UI.WebControls.CheckBox { ID = "IncludeAmbiguousChars", Text = "Ambiguous characters" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control844() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.CheckBox __BuildControlIncludeSpecialChars() { return new System.Web.UI.WebControls.CheckBox { ID = "IncludeSpecialChars", Text = "Special characters" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control845() { return new System.Web.UI.LiteralControl("\r\nSpecial characters to use: "); }
+        private System.Web.UI.WebControls.TextBox __BuildControlSpecialChars() { return new System.Web.UI.WebControls.TextBox { ID = "SpecialChars" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control846() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.CheckBox __BuildControlIncludeBrackets() { return new System.Web.UI.WebControls.CheckBox { ID = "IncludeBrackets", Text = "Brackets" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control847() { return new System.Web.UI.LiteralControl("\r\nBrackets to use: "); }
+        private System.Web.UI.WebControls.TextBox __BuildControlBracketChars() { return new System.Web.UI.WebControls.TextBox { ID = "BracketChars" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control848() { return new System.Web.UI.LiteralControl("\r\nNumber of words: "); }
+        private System.Web.UI.WebControls.TextBox __BuildControlPG_NumberOfWords() { return new System.Web.UI.WebControls.TextBox { ID = "PG_NumberOfWords" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control849() { return new System.Web.UI.LiteralControl("\r\nMaximum word length: "); }
+        private System.Web.UI.WebControls.TextBox __BuildControlPG_MaximumWordLength() { return new System.Web.UI.WebControls.TextBox { ID = "PG_MaximumWordLength" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control850() { return new System.Web.UI.LiteralControl("\r\nPrefix or append to words: "); }
+        private System.Web.UI.WebControls.TextBox __BuildControlPG_PrefixAppendWords() { return new System.Web.UI.WebControls.TextBox { ID = "PG_PrefixAppendWords" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control851() { return new System.Web.UI.LiteralControl("\r\nSeparate words with: "); }
+        private System.Web.UI.WebControls.TextBox __BuildControlPG_SeparateWordsWith() { return new System.Web.UI.WebControls.TextBox { ID = "PG_SeparateWordsWith" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control852() { return new System.Web.UI.LiteralControl("\r\nCharacters to exclude: "); }
+        private System.Web.UI.WebControls.TextBox __BuildControlPG_ExcludeChars() { return new System.Web.UI.WebControls.TextBox { ID = "PG_ExcludeChars" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control853() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.CheckBox __BuildControlPG_GeneratePattern() { return new System.Web.UI.WebControls.CheckBox { ID = "PG_GeneratePattern", Text = "Generate from a pattern" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control854() { return new System.Web.UI.LiteralControl("\r\nPattern: "); }
+        private System.Web.UI.WebControls.TextBox __BuildControlPG_Pattern() { return new System.Web.UI.WebControls.TextBox { ID = "PG_Pattern" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control855() { return new System.Web.UI.LiteralControl("\r\n<div style=\"display:none\">\r\n"); }
+        private System.Web.UI.WebControls.TextBox __BuildControlResetTaskCount() { return new System.Web.UI.WebControls.TextBox { ID = "ResetTaskCount" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control856() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.TextBox __BuildControlOriginalTitle() { return new System.Web.UI.WebControls.TextBox { ID = "OriginalTitle" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control857() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.TextBox __BuildControlOriginalUserName() { return new System.Web.UI.WebControls.TextBox { ID = "OriginalUserName" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control858() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.TextBox __BuildControlOriginalDescription() { return new System.Web.UI.WebControls.TextBox { ID = "OriginalDescription" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control859() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.TextBox __BuildControlOriginalAccountTypeID() { return new System.Web.UI.WebControls.TextBox { ID = "OriginalAccountTypeID" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control860() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.TextBox __BuildControlOriginalNotes() { return new System.Web.UI.WebControls.TextBox { ID = "OriginalNotes" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control861() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.TextBox __BuildControlOriginalURL() { return new System.Web.UI.WebControls.TextBox { ID = "OriginalURL" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control862() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.TextBox __BuildControlOriginalPassword() { return new System.Web.UI.WebControls.TextBox { ID = "OriginalPassword" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control863() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.TextBox __BuildControlOriginalExpiryDate() { return new System.Web.UI.WebControls.TextBox { ID = "OriginalExpiryDate" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control864() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.CheckBox __BuildControlOriginalAllowExport() { return new System.Web.UI.WebControls.CheckBox { ID = "OriginalAllowExport" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control865() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.CheckBox __BuildControlOriginalPasswordResetEnabled() { return new System.Web.UI.WebControls.CheckBox { ID = "OriginalPasswordResetEnabled" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control866() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.TextBox __BuildControlOriginalGenericField1() { return new System.Web.UI.WebControls.TextBox { ID = "OriginalGenericField1" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control867() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.TextBox __BuildControlOriginalGenericField2() { return new System.Web.UI.WebControls.TextBox { ID = "OriginalGenericField2" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control868() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.TextBox __BuildControlOriginalGenericField3() { return new System.Web.UI.WebControls.TextBox { ID = "OriginalGenericField3" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control869() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.TextBox __BuildControlOriginalGenericField4() { return new System.Web.UI.WebControls.TextBox { ID = "OriginalGenericField4" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control870() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.TextBox __BuildControlOriginalGenericField5() { return new System.Web.UI.WebControls.TextBox { ID = "OriginalGenericField5" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control871() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.TextBox __BuildControlOriginalGenericField6() { return new System.Web.UI.WebControls.TextBox { ID = "OriginalGenericField6" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control872() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.TextBox __BuildControlOriginalGenericField7() { return new System.Web.UI.WebControls.TextBox { ID = "OriginalGenericField7" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control873() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.TextBox __BuildControlOriginalGenericField8() { return new System.Web.UI.WebControls.TextBox { ID = "OriginalGenericField8" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control874() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.TextBox __BuildControlOriginalGenericField9() { return new System.Web.UI.WebControls.TextBox { ID = "OriginalGenericField9" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control875() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.TextBox __BuildControlOriginalGenericField10() { return new System.Web.UI.WebControls.TextBox { ID = "OriginalGenericField10" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control876() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControlbottomPositionDivx() { return new System.Web.UI.HtmlControls.HtmlInputHidden { ID = "bottomPositionDivx" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control877() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.TextBox __BuildControlBadPasswords() { return new System.Web.UI.WebControls.TextBox { ID = "BadPasswords" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control878() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.TextBox __BuildControlBadPasswordFound() { return new System.Web.UI.WebControls.TextBox { ID = "BadPasswordFound" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control879() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.TextBox __BuildControlLinkID() { return new System.Web.UI.WebControls.TextBox { ID = "LinkID" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control880() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.TextBox __BuildControlPasswordVisible() { return new System.Web.UI.WebControls.TextBox { ID = "PasswordVisible" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control881() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.TextBox __BuildControlUserNameVisible() { return new System.Web.UI.WebControls.TextBox { ID = "UserNameVisible" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control882() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.TextBox __BuildControlPasswordStrengthVisible() { return new System.Web.UI.WebControls.TextBox { ID = "PasswordStrengthVisible" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control883() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField1_Visible() { return new System.Web.UI.WebControls.CheckBox { ID = "GenericField1_Visible" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control884() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField2_Visible() { return new System.Web.UI.WebControls.CheckBox { ID = "GenericField2_Visible" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control885() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField3_Visible() { return new System.Web.UI.WebControls.CheckBox { ID = "GenericField3_Visible" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control886() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField4_Visible() { return new System.Web.UI.WebControls.CheckBox { ID = "GenericField4_Visible" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control887() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField5_Visible() { return new System.Web.UI.WebControls.CheckBox { ID = "GenericField5_Visible" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control888() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField6_Visible() { return new System.Web.UI.WebControls.CheckBox { ID = "GenericField6_Visible" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control889() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField7_Visible() { return new System.Web.UI.WebControls.CheckBox { ID = "GenericField7_Visible" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control890() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField8_Visible() { return new System.Web.UI.WebControls.CheckBox { ID = "GenericField8_Visible" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control891() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField9_Visible() { return new System.Web.UI.WebControls.CheckBox { ID = "GenericField9_Visible" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control892() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.CheckBox __BuildControlGenericField10_Visible() { return new System.Web.UI.WebControls.CheckBox { ID = "GenericField10_Visible" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control893() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField1FieldType() { return new System.Web.UI.WebControls.TextBox { ID = "GenericField1FieldType" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control894() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField2FieldType() { return new System.Web.UI.WebControls.TextBox { ID = "GenericField2FieldType" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control895() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField3FieldType() { return new System.Web.UI.WebControls.TextBox { ID = "GenericField3FieldType" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control896() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField4FieldType() { return new System.Web.UI.WebControls.TextBox { ID = "GenericField4FieldType" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control897() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField5FieldType() { return new System.Web.UI.WebControls.TextBox { ID = "GenericField5FieldType" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control898() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField6FieldType() { return new System.Web.UI.WebControls.TextBox { ID = "GenericField6FieldType" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control899() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField7FieldType() { return new System.Web.UI.WebControls.TextBox { ID = "GenericField7FieldType" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control900() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField8FieldType() { return new System.Web.UI.WebControls.TextBox { ID = "GenericField8FieldType" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control901() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField9FieldType() { return new System.Web.UI.WebControls.TextBox { ID = "GenericField9FieldType" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control902() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField10FieldType() { return new System.Web.UI.WebControls.TextBox { ID = "GenericField10FieldType" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control903() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField1PasswordGeneratorID() { return new System.Web.UI.WebControls.TextBox { ID = "GenericField1PasswordGeneratorID" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control904() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField2PasswordGeneratorID() { return new System.Web.UI.WebControls.TextBox { ID = "GenericField2PasswordGeneratorID" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control905() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField3PasswordGeneratorID() { return new System.Web.UI.WebControls.TextBox { ID = "GenericField3PasswordGeneratorID" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control906() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField4PasswordGeneratorID() { return new System.Web.UI.WebControls.TextBox { ID = "GenericField4PasswordGeneratorID" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control907() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField5PasswordGeneratorID() { return new System.Web.UI.WebControls.TextBox { ID = "GenericField5PasswordGeneratorID" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control908() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField6PasswordGeneratorID() { return new System.Web.UI.WebControls.TextBox { ID = "GenericField6PasswordGeneratorID" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control909() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField7PasswordGeneratorID() { return new System.Web.UI.WebControls.TextBox { ID = "GenericField7PasswordGeneratorID" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control910() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField8PasswordGeneratorID() { return new System.Web.UI.WebControls.TextBox { ID = "GenericField8PasswordGeneratorID" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control911() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField9PasswordGeneratorID() { return new System.Web.UI.WebControls.TextBox { ID = "GenericField9PasswordGeneratorID" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control912() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.TextBox __BuildControlGenericField10PasswordGeneratorID() { return new System.Web.UI.WebControls.TextBox { ID = "GenericField10PasswordGeneratorID" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control913() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.TextBox __BuildControlOriginalWebUser_ID() { return new System.Web.UI.WebControls.TextBox { ID = "OriginalWebUser_ID" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control914() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.TextBox __BuildControlOriginalWebPassword_ID() { return new System.Web.UI.WebControls.TextBox { ID = "OriginalWebPassword_ID" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control915() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.TextBox __BuildControlPrivilegedAccountID() { return new System.Web.UI.WebControls.TextBox { ID = "PrivilegedAccountID" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control916() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.TextBox __BuildControlUserHasPermissionsToPrivilegedAccountCredential() { return new System.Web.UI.WebControls.TextBox { ID = "UserHasPermissionsToPrivilegedAccountCredential" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control917() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.TextBox __BuildControlPermalink() { return new System.Web.UI.WebControls.TextBox { ID = "Permalink" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control918() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.TextBox __BuildControlIE11PasswordFieldFix() { return new System.Web.UI.WebControls.TextBox { ID = "IE11PasswordFieldFix" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control919() { return new System.Web.UI.LiteralControl("\r\n</div>\r\n"); }
+        private System.Web.UI.WebControls.RequiredFieldValidator __BuildControlTitle_RequiredFieldValidator() { return new System.Web.UI.WebControls.RequiredFieldValidator { ID = "Title_RequiredFieldValidator", ControlToValidate = "Title", ErrorMessage = "Title is required.", Text = "*" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control920() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.RequiredFieldValidator __BuildControlUserName_RequiredFieldValidator() { return new System.Web.UI.WebControls.RequiredFieldValidator { ID = "UserName_RequiredFieldValidator", ControlToValidate = "UserName", ErrorMessage = "User name is required.", Text = "*" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control921() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.RequiredFieldValidator __BuildControlDescription_RequiredFieldValidator() { return new System.Web.UI.WebControls.RequiredFieldValidator { ID = "Description_RequiredFieldValidator", ControlToValidate = "Description", ErrorMessage = "Description is required.", Text = "*" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control922() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.RequiredFieldValidator __BuildControlGenericField1_RequiredFieldValidator() { return new System.Web.UI.WebControls.RequiredFieldValidator { ID = "GenericField1_RequiredFieldValidator", ControlToValidate = "GenericField1", ErrorMessage = "Generic field 1 is required.", Text = "*" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control923() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.RequiredFieldValidator __BuildControlGenericField2_RequiredFieldValidator() { return new System.Web.UI.WebControls.RequiredFieldValidator { ID = "GenericField2_RequiredFieldValidator", ControlToValidate = "GenericField2", ErrorMessage = "Generic field 2 is required.", Text = "*" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control924() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.RequiredFieldValidator __BuildControlGenericField3_RequiredFieldValidator() { return new System.Web.UI.WebControls.RequiredFieldValidator { ID = "GenericField3_RequiredFieldValidator", ControlToValidate = "GenericField3", ErrorMessage = "Generic field 3 is required.", Text = "*" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control925() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.RequiredFieldValidator __BuildControlGenericField4_RequiredFieldValidator() { return new System.Web.UI.WebControls.RequiredFieldValidator { ID = "GenericField4_RequiredFieldValidator", ControlToValidate = "GenericField4", ErrorMessage = "Generic field 4 is required.", Text = "*" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control926() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.RequiredFieldValidator __BuildControlGenericField5_RequiredFieldValidator() { return new System.Web.UI.WebControls.RequiredFieldValidator { ID = "GenericField5_RequiredFieldValidator", ControlToValidate = "GenericField5", ErrorMessage = "Generic field 5 is required.", Text = "*" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control927() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.RequiredFieldValidator __BuildControlGenericField6_RequiredFieldValidator() { return new System.Web.UI.WebControls.RequiredFieldValidator { ID = "GenericField6_RequiredFieldValidator", ControlToValidate = "GenericField6", ErrorMessage = "Generic field 6 is required.", Text = "*" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control928() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.RequiredFieldValidator __BuildControlGenericField7_RequiredFieldValidator() { return new System.Web.UI.WebControls.RequiredFieldValidator { ID = "GenericField7_RequiredFieldValidator", ControlToValidate = "GenericField7", ErrorMessage = "Generic field 7 is required.", Text = "*" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control929() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.RequiredFieldValidator __BuildControlGenericField8_RequiredFieldValidator() { return new System.Web.UI.WebControls.RequiredFieldValidator { ID = "GenericField8_RequiredFieldValidator", ControlToValidate = "GenericField8", ErrorMessage = "Generic field 8 is required.", Text = "*" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control930() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.RequiredFieldValidator __BuildControlGenericField9_RequiredFieldValidator() { return new System.Web.UI.WebControls.RequiredFieldValidator { ID = "GenericField9_RequiredFieldValidator", ControlToValidate = "GenericField9", ErrorMessage = "Generic field 9 is required.", Text = "*" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control931() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.RequiredFieldValidator __BuildControlGenericField10_RequiredFieldValidator() { return new System.Web.UI.WebControls.RequiredFieldValidator { ID = "GenericField10_RequiredFieldValidator", ControlToValidate = "GenericField10", ErrorMessage = "Generic field 10 is required.", Text = "*" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control932() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.CustomValidator __BuildControlAccountType_RequiredFieldValidator() { System.Web.UI.WebControls.CustomValidator @__ctrl = new System.Web.UI.WebControls.CustomValidator { ID = "AccountType_RequiredFieldValidator", ControlToValidate = "AccountType", ValidateEmptyText = true, ErrorMessage = "Account type is required." }; @__ctrl.ServerValidate += this.AccountType_ServerValidate; return @__ctrl; }
+        private System.Web.UI.LiteralControl __BuildControl__control933() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.RequiredFieldValidator __BuildControlURL_RequiredFieldValidator() { return new System.Web.UI.WebControls.RequiredFieldValidator { ID = "URL_RequiredFieldValidator", ControlToValidate = "URL", ErrorMessage = "URL is required.", Text = "*" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control934() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.RequiredFieldValidator __BuildControlPassword_RequiredFieldValidator() { return new System.Web.UI.WebControls.RequiredFieldValidator { ID = "Password_RequiredFieldValidator", ControlToValidate = "Password", ErrorMessage = "Password is required.", Text = "*" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control935() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.RequiredFieldValidator __BuildControlConfirmPassword_RequiredFieldValidator() { return new System.Web.UI.WebControls.RequiredFieldValidator { ID = "ConfirmPassword_RequiredFieldValidator", ControlToValidate = "ConfirmPassword", ErrorMessage = "Confirm password is required.", Text = "*" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control936() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.RequiredFieldValidator __BuildControlExpiryDate_RequiredFieldValidator() { return new System.Web.UI.WebControls.RequiredFieldValidator { ID = "ExpiryDate_RequiredFieldValidator", ControlToValidate = "ExpiryDate", ErrorMessage = "Expiry date is required.", Text = "*" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control937() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.RequiredFieldValidator __BuildControlNotes_RequiredFieldValidator() { return new System.Web.UI.WebControls.RequiredFieldValidator { ID = "Notes_RequiredFieldValidator", ControlToValidate = "Notes", ErrorMessage = "Notes is required.", Text = "*" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control938() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.CompareValidator __BuildControlCompareValidator1() { return new System.Web.UI.WebControls.CompareValidator { ID = "CompareValidator1", ControlToValidate = "ConfirmPassword", ControlToCompare = "Password", ErrorMessage = "The password and its confirmation do not match." }; }
+        private System.Web.UI.LiteralControl __BuildControl__control939() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.RegularExpressionValidator __BuildControlRegularExpressionValidator1() { return new System.Web.UI.WebControls.RegularExpressionValidator { ID = "RegularExpressionValidator1", ControlToValidate = "URL", ValidationExpression = @"https?://[^\s/?#]+\S*", ErrorMessage = "The URL must be an absolute http or https address." }; }
+        private System.Web.UI.LiteralControl __BuildControl__control940() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.ValidationSummary __BuildControlValidationSummary1() { return new System.Web.UI.WebControls.ValidationSummary { ID = "ValidationSummary1" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control941() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControlhiddenPasswordField() { return new System.Web.UI.HtmlControls.HtmlInputHidden { ID = "hiddenPasswordField" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control942() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControlhidingClass() { return new System.Web.UI.HtmlControls.HtmlInputHidden { ID = "hidingClass" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control943() { return new System.Web.UI.LiteralControl("\r\n"); }
+        private System.Web.UI.WebControls.LinkButton __BuildControlAddAuditLink() { return new System.Web.UI.WebControls.LinkButton { ID = "AddAuditLink", Text = "Add audit entry" }; }
+        private System.Web.UI.LiteralControl __BuildControl__control944() { return new System.Web.UI.LiteralControl("\r\n"); }
     }
 }
