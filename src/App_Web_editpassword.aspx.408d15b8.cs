@@ -820,7 +820,7 @@ namespace ASP {
             // arguments are passed through exactly as given.
             this.__PageInspector_SetTraceData(new object[] {
                     @__ctrl,
-                    ((object)(null)),
+                    null,
                     35646,
                     136747,
                     false});
